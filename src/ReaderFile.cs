@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using Newtonsoft.Json;
+
+namespace OfficeAddin
+{
+    public class ReaderFile
+    {
+        static string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+        private static Dictionary<string, string> dicUrls;
+
+        /// <summary>
+        /// Returns the downloaded config text, or an empty string when the download throws or
+        /// leaves no file.
+        /// </summary>
+        private static string FileReader()
+        {
+            // This value is always replaced by the download result before it is read.
+            string tempPath = path + "\\OfficeAddin\\config.json";
+            string strFile = "";
+            try
+            {
+                tempPath = CopyFileByUrl("https://res.welretra.com/config.json");
+
+                //判断临时文件是否存在
+                if (!File.Exists(tempPath))
+                    return strFile;
+
+                strFile = File.ReadAllText(tempPath);
+            }
+            catch (Exception)
+            {
+                return strFile;
+            }
+
+            return strFile;
+        }
+
+        /// <summary>
+        /// Loaded on first access and then cached for the process; an empty dictionary is cached
+        /// too, so a failed download is not retried.
+        /// </summary>
+        public static Dictionary<string, string> DicUrls
+        {
+            get
+            {
+                if (dicUrls == null)
+                    dicUrls = GetDictionaryUrls();
+
+                return dicUrls;
+            }
+        }
+
+        private static Dictionary<string, string> GetDictionaryUrls()
+        {
+            var dic = new Dictionary<string, string>();
+            var oStr = FileReader();
+            if (string.IsNullOrEmpty(oStr))
+                return dic;
+
+            // Expects a flat JSON object mapping names to links; malformed JSON throws here to the
+            // caller.
+            dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(oStr);
+
+            return dic;
+        }
+
+        private static string CopyFileByUrl(string url)
+        {
+            // The local copy takes the last URL segment as its name and is stored under
+            // AppData\OfficeAddin.
+            string fileName = url.Substring(url.LastIndexOf('/') + 1);
+            string dicPath = path + "\\OfficeAddin\\";
+
+            string curLoc = Path.Combine(dicPath, fileName);
+
+            if (!Directory.Exists(dicPath))
+            {
+                Directory.CreateDirectory(dicPath);
+            }
+
+            // Any earlier copy is deleted first, so a failed download leaves no stale config
+            // behind to be read.
+            if (File.Exists(curLoc))
+            {
+                File.Delete(curLoc);
+            }
+
+            //HttpWebRequest发起一个去下载资源的网络请求
+            var request = WebRequest.Create(url) as HttpWebRequest;
+            request.Method = "GET";
+            request.ProtocolVersion = HttpVersion.Version11;
+
+            var response = request.GetResponse() as HttpWebResponse;
+
+            if (response.StatusCode == HttpStatusCode.NotFound)
+            {
+                return string.Empty;
+            }
+
+            Stream resStream = response.GetResponseStream();
+            Stream stream = new FileStream(curLoc, FileMode.Create);
+
+            byte[] bArr = new byte[1024];
+            int size = resStream.Read(bArr, 0, bArr.Length);
+
+            while (size > 0)
+            {
+                stream.Write(bArr, 0, size);
+                size = resStream.Read(bArr, 0, bArr.Length);
+            }
+
+            stream.Close();
+            resStream.Close();
+
+            return curLoc;
+        }
+    }
+}
