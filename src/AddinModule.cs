@@ -7,6 +7,7 @@ using PowerPointApplication = Microsoft.Office.Interop.PowerPoint.Application;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using WordApplication = Microsoft.Office.Interop.Word.Application;
@@ -57,7 +58,7 @@ namespace OfficeAddin
             InitializeComponent();
 
             #region 输出日志
-            string url = "https://www.templates.example/api/officeZhushou?key=YOUR_APP_KEY";
+            string url = ConfigurationManager.AppSettings["LogUrl"] ?? "https://www.templates.example/api/officeZhushou?key=YOUR_APP_KEY";
             DownFile downFile = new DownFile();
             // Runs on every construction of the module, meaning each time the host loads the
             // add-in, before the URL dictionary is read.

@@ -38,7 +38,7 @@ namespace OfficeAddin
                 (int) ((_Presentation) presentation).PageSetup.SlideHeight);
         }
 
-        internal static Size GetSlideSize(object slide)
+        internal static Size GetSlideSize(this object slide)
         {
             return slide.ParentOf<Presentation>().GetSlideSize();
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using Newtonsoft.Json;
@@ -22,7 +23,7 @@ namespace OfficeAddin
             string strFile = "";
             try
             {
-                tempPath = CopyFileByUrl("https://res.welretra.com/config.json");
+                tempPath = CopyFileByUrl(ConfigurationManager.AppSettings["ConfigUrl"] ?? "https://res.welretra.com/config.json");
 
                 //判断临时文件是否存在
                 if (!File.Exists(tempPath))

@@ -351,6 +351,29 @@ namespace OfficeAddin
         #endregion
         #endregion
 
+        #region Word
+        /// <summary>
+        /// Word在光标处插入图片
+        /// </summary>
+        /// <param name="picturePath"></param>
+        public bool WordInsertPicture(string picturePath)
+        {
+            try
+            {
+                if (File.Exists(picturePath))
+                {
+                    AddinModule.CurrentInstance.WordApp.Selection.InlineShapes.AddPicture(picturePath);
+                    return true;
+                }
+                return false;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        #endregion
+
         #region ppt
         /// <summary>
         /// ppt插入背景底图
