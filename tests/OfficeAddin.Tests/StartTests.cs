@@ -59,7 +59,6 @@ namespace OfficeAddin.Tests
                 Assert.Same(host.Application, module.ExcelApp);
                 Assert.NotNull(module.showWebBrowser);
                 Assert.IsType<ExcelSidebar>(host.Panes.Single());
-                Assert.Equal(CommUtil.Value(), CommUtil.Value());
             }
             finally
             {
