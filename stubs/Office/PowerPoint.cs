@@ -63,7 +63,7 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         public Presentation Add()
         {
-            var presentation = new Presentation(application, "演示文稿" + (items.Count + 1));
+            var presentation = new Presentation("演示文稿" + (items.Count + 1));
             items.Add(presentation);
             application.ActiveWindow = presentation.Windows.First();
             return presentation;
@@ -86,19 +86,11 @@ namespace Microsoft.Office.Interop.PowerPoint
 
     public class _Presentation
     {
-        internal _Presentation(_Application application, string name)
+        internal _Presentation(string name)
         {
-            Application = application;
             FullName = name;
             Slides = new Slides(this);
             Windows = new List<DocumentWindow> { new DocumentWindow((Presentation)this) };
-        }
-
-        public _Application Application { get; }
-
-        public object Parent
-        {
-            get { return Application; }
         }
 
         public string FullName { get; internal set; }
@@ -112,7 +104,7 @@ namespace Microsoft.Office.Interop.PowerPoint
 
     public class Presentation : _Presentation
     {
-        internal Presentation(_Application application, string name) : base(application, name)
+        internal Presentation(string name) : base(name)
         {
         }
     }
@@ -132,11 +124,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         internal Slides(_Presentation presentation)
         {
             this.presentation = (Presentation)presentation;
-        }
-
-        public int Count
-        {
-            get { return items.Count; }
         }
 
         public Slide this[int index]

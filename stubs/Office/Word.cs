@@ -117,11 +117,6 @@ namespace Microsoft.Office.Interop.Word
             this.start = start;
         }
 
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
         internal InlineShapes At(int position)
         {
             return new InlineShapes(items, position);
