@@ -125,6 +125,12 @@ namespace OfficeHost
             return pane.Controls.Cast<Control>().SelectMany(c => c is Label ? new[] { (Label)c } : Tiles(c));
         }
 
+        /// <summary>What a user's click on the control raises.</summary>
+        public static void ClickOn(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>One typed line: click ID, pane CAPTION, external METHOD ARGS...</summary>
         public string Execute(string line)
         {
@@ -135,8 +141,7 @@ namespace OfficeHost
             }
             else if (words.Length >= 2 && words[0] == "pane" && Panes.SelectMany(Tiles).Any(l => l.Text == words[1]))
             {
-                var label = Panes.SelectMany(Tiles).First(l => l.Text == words[1]);
-                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
+                ClickOn(Panes.SelectMany(Tiles).First(l => l.Text == words[1]));
             }
             else if (words.Length >= 2 && words[0] == "external")
             {

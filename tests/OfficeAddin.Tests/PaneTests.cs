@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using OfficeAddin.Control;
 using Xunit;
@@ -40,7 +39,7 @@ namespace OfficeAddin.Tests
             Assert.True(Browser.Visible);
             Browser.Hide();
             var picture = Tiles(host).Single(l => l.Text == "热门").Parent.Controls.OfType<PictureBox>().Single();
-            typeof(System.Windows.Forms.Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picture, new object[] { EventArgs.Empty });
+            OfficeHost.HostForm.ClickOn(picture);
             Assert.True(Browser.Visible);
             Browser.Hide();
             Without("HotModulePPT2");
