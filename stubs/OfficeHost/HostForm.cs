@@ -29,7 +29,7 @@ namespace OfficeHost
         {
             host = Array.IndexOf(Hosts, hostName);
             Text = hostName;
-            Size = new Size(1100, 700);
+            Size = new Size(1200, 700);
             Application = host == 0 ? new Microsoft.Office.Interop.Excel.Application()
                 : host == 1 ? (object)new Microsoft.Office.Interop.Word.Application()
                 : new Microsoft.Office.Interop.PowerPoint.Application();
@@ -82,8 +82,8 @@ namespace OfficeHost
                 }
                 foreach (var group in tab.Controls)
                 {
-                    var box = new GroupBox { Text = group.Caption.Trim(), AutoSize = true };
-                    var row = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+                    var box = new GroupBox { Text = group.Caption.Trim(), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+                    var row = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false };
                     foreach (ADXRibbonButton button in group.Controls)
                     {
                         buttons[button.Id] = button;
