@@ -2,8 +2,8 @@
  * Downloads a file with HTTP GET into an OfficeTemp folder under the TEMP directory and returns
  * its local path. It also sends a GET with a ClientID header for usage reporting. CopyFileByUrl
  * builds a unique name, creates the folder if needed and streams the body to disk in 1 KB chunks.
- * It catches every exception and returns the built path either way, except on the NotFound branch,
- * which returns an empty string.
+ * A failed download (an HTTP error such as 404, a network or disk error) returns an empty string
+ * and leaves no partial file behind.
  */
 using System;
 using System.Net;
@@ -21,7 +21,9 @@ namespace OfficeAddin
         // 返回下载文件的本地绝对路径
         public string CopyFileByUrl(string url)
         {
-            var end = url.Substring(url.LastIndexOf('/') + 1);
+            // The name is the last segment of the path; a query or fragment is not part of it.
+            string address = url.Split('?', '#')[0];
+            var end = address.Substring(address.LastIndexOf('/') + 1);
 
             string destPath = this.tempPath;
             // Eight GUID characters are put in front of the name so that repeated downloads of one
@@ -43,29 +45,40 @@ namespace OfficeAddin
                 HttpWebRequest httpWebRequest = WebRequest.Create(url) as HttpWebRequest;
                 httpWebRequest.Method = "GET";
                 httpWebRequest.ProtocolVersion = HttpVersion.Version11;
-                HttpWebResponse httpWebResponse = httpWebRequest.GetResponse() as HttpWebResponse;
-                var statusCode = httpWebResponse.StatusCode;
-                // 发生404异常，返回
-                if (statusCode == HttpStatusCode.NotFound)
+                using (HttpWebResponse httpWebResponse = httpWebRequest.GetResponse() as HttpWebResponse)
                 {
-                    return string.Empty;
-                }
+                    var statusCode = httpWebResponse.StatusCode;
+                    // 发生404异常，返回
+                    if (statusCode == HttpStatusCode.NotFound)
+                    {
+                        return string.Empty;
+                    }
 
-                Stream responseStream = httpWebResponse.GetResponseStream();
-                Stream stream = new FileStream(destFile, FileMode.Create);
-                byte[] bArr = new byte[1024];
-                int size = responseStream.Read(bArr, 0, bArr.Length);
-                // Read returns 0 only at the end of the stream, which ends the copy loop.
-                while (size > 0)
-                {
-                    stream.Write(bArr, 0, size);
-                    size = responseStream.Read(bArr, 0, bArr.Length);
+                    using (Stream responseStream = httpWebResponse.GetResponseStream())
+                    using (Stream stream = new FileStream(destFile, FileMode.Create))
+                    {
+                        byte[] bArr = new byte[1024];
+                        int size = responseStream.Read(bArr, 0, bArr.Length);
+                        // Read returns 0 only at the end of the stream, which ends the copy loop.
+                        while (size > 0)
+                        {
+                            stream.Write(bArr, 0, size);
+                            size = responseStream.Read(bArr, 0, bArr.Length);
+                        }
+                        stream.Close();
+                        responseStream.Close();
+                    }
                 }
-                stream.Close();
-                responseStream.Close();
             }
             catch (Exception)
             {
+                // GetResponse throws a WebException for 404 and every other HTTP error; a partial
+                // file is not kept.
+                if (File.Exists(destFile))
+                {
+                    File.Delete(destFile);
+                }
+                return string.Empty;
             }
 
             return destFile;
@@ -82,8 +95,17 @@ namespace OfficeAddin
             // This single-string Headers.Add overload splits at the colon into the header name
             // ClientID and the value returned by CommUtil.Value.
             httpWebRequest.Headers.Add("ClientID:" + cid);
-            HttpWebResponse httpWebResponse = httpWebRequest.GetResponse() as HttpWebResponse;
-            var statusCode = httpWebResponse.StatusCode;// 返回结果
+            try
+            {
+                using (HttpWebResponse httpWebResponse = httpWebRequest.GetResponse() as HttpWebResponse)
+                {
+                    var statusCode = httpWebResponse.StatusCode;// 返回结果
+                }
+            }
+            catch (WebException)
+            {
+                // 日志发送失败（如离线）不影响插件加载
+            }
         }
     }
 }

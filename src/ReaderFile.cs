@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Net;
 using Newtonsoft.Json;
 
@@ -11,6 +12,7 @@ namespace OfficeAddin
     {
         static string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
         private static Dictionary<string, string> dicUrls;
+        private static readonly string configUrl = ConfigurationManager.AppSettings["ConfigUrl"] ?? "https://res.welretra.com/config.json";
 
         /// <summary>
         /// Returns the downloaded config text, or an empty string when the download throws or
@@ -23,7 +25,7 @@ namespace OfficeAddin
             string strFile = "";
             try
             {
-                tempPath = CopyFileByUrl(ConfigurationManager.AppSettings["ConfigUrl"] ?? "https://res.welretra.com/config.json");
+                tempPath = CopyFileByUrl(configUrl);
 
                 //判断临时文件是否存在
                 if (!File.Exists(tempPath))
@@ -54,6 +56,16 @@ namespace OfficeAddin
             }
         }
 
+        /// <summary>
+        /// Whether url has the origin (scheme, host and port) of config.json or of one of its pages.
+        /// </summary>
+        public static bool IsSiteUrl(string url)
+        {
+            return Uri.TryCreate(url, UriKind.Absolute, out Uri uri)
+                && DicUrls.Values.Concat(new[] { configUrl }).Any(site => Uri.TryCreate(site, UriKind.Absolute, out Uri siteUri)
+                    && Uri.Compare(uri, siteUri, UriComponents.SchemeAndServer, UriFormat.Unescaped, StringComparison.OrdinalIgnoreCase) == 0);
+        }
+
         private static Dictionary<string, string> GetDictionaryUrls()
         {
             var dic = new Dictionary<string, string>();
@@ -72,7 +84,8 @@ namespace OfficeAddin
         {
             // The local copy takes the last URL segment as its name and is stored under
             // AppData\OfficeAddin.
-            string fileName = url.Substring(url.LastIndexOf('/') + 1);
+            string address = url.Split('?', '#')[0];
+            string fileName = address.Substring(address.LastIndexOf('/') + 1);
             string dicPath = path + "\\OfficeAddin\\";
 
             string curLoc = Path.Combine(dicPath, fileName);
@@ -94,27 +107,29 @@ namespace OfficeAddin
             request.Method = "GET";
             request.ProtocolVersion = HttpVersion.Version11;
 
-            var response = request.GetResponse() as HttpWebResponse;
-
-            if (response.StatusCode == HttpStatusCode.NotFound)
+            using (var response = request.GetResponse() as HttpWebResponse)
             {
-                return string.Empty;
+                if (response.StatusCode == HttpStatusCode.NotFound)
+                {
+                    return string.Empty;
+                }
+
+                using (Stream resStream = response.GetResponseStream())
+                using (Stream stream = new FileStream(curLoc, FileMode.Create))
+                {
+                    byte[] bArr = new byte[1024];
+                    int size = resStream.Read(bArr, 0, bArr.Length);
+
+                    while (size > 0)
+                    {
+                        stream.Write(bArr, 0, size);
+                        size = resStream.Read(bArr, 0, bArr.Length);
+                    }
+
+                    stream.Close();
+                    resStream.Close();
+                }
             }
-
-            Stream resStream = response.GetResponseStream();
-            Stream stream = new FileStream(curLoc, FileMode.Create);
-
-            byte[] bArr = new byte[1024];
-            int size = resStream.Read(bArr, 0, bArr.Length);
-
-            while (size > 0)
-            {
-                stream.Write(bArr, 0, size);
-                size = resStream.Read(bArr, 0, bArr.Length);
-            }
-
-            stream.Close();
-            resStream.Close();
 
             return curLoc;
         }

@@ -28,6 +28,11 @@ namespace OfficeAddin
 
         public void DownLoadFiles(string url)
         {
+            // 只下载模板站点的文件：地址须与 config.json 或其中网页同源
+            if (!ReaderFile.IsSiteUrl(url))
+            {
+                return;
+            }
             DownFile df = new DownFile();
             string filePath = df.CopyFileByUrl(url);
             if (System.IO.File.Exists(filePath))

@@ -125,12 +125,23 @@ namespace OfficeAddin.Tests
             Assert.Equal("求职简历.docx", Path.GetFileName(((Word.Application)host.Application).ActiveDocument.FullName));
         }
 
-        // J7: a 404 opens nothing.
+        // J7: a 404, or a file from a site other than the template site, opens nothing.
         [Fact]
-        public void MissingFileOpensNothing()
+        public void MissingOrForeignFileOpensNothing()
         {
             var host = Open("PowerPoint");
             DownLoad(host, "missing.pptx");
+            Assert.Equal(string.Empty, new DownFile().CopyFileByUrl(Site + "/files/missing.pptx"));
+            var other = new TemplateSite.Site(8766);
+            other.Start();
+            try
+            {
+                Assert.Equal("DownLoadFiles done", host.Execute("external DownLoadFiles http://127.0.0.1:8766/files/report.pptx"));
+            }
+            finally
+            {
+                other.Stop();
+            }
             Assert.Equal(1, ((PowerPoint.Application)host.Application).Presentations.Count);
         }
 

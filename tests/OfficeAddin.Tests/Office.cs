@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using OfficeHost;
@@ -15,9 +14,6 @@ namespace OfficeAddin.Tests
     {
         public SiteFixture()
         {
-            // Each module's usage log leaves its response open, as one module per Office process
-            // may; the tests load many modules.
-            ServicePointManager.DefaultConnectionLimit = 1000;
             Site = new Site(8765);
             Site.Start();
         }

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Microsoft.Win32;
 using OfficeAddin.Common;
 using OfficeHost;
@@ -65,6 +67,22 @@ namespace OfficeAddin.Tests
                 module.showWebBrowser.Dispose();
                 host.Dispose();
             }
+        }
+
+        // J2: the usage log is sent at every load, more often than the connection limit of two,
+        // and a log that can't be sent (offline) doesn't stop the load.
+        [Fact]
+        public async Task UsageLogIsSentAtEveryLoadAndOfflineToo()
+        {
+            var log = Task.Run(() =>
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    new DownFile().SendLog(Site + TemplateSite.Site.LogPath);
+                }
+            });
+            Assert.Same(log, await Task.WhenAny(log, Task.Delay(TimeSpan.FromSeconds(10))));
+            new DownFile().SendLog("http://127.0.0.1:1/");
         }
     }
 }
