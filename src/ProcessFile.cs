@@ -1,6 +1,9 @@
 using ICSharpCode.SharpZipLib.Zip;
+using SharpCompress.Archives;
+using SharpCompress.Archives.Rar;
 using System;
 using System.IO;
+using System.Linq;
 
 namespace OfficeAddin
 {
@@ -16,9 +19,9 @@ namespace OfficeAddin
         {
             string tempName = "";
             FileInfo fileInfo = new FileInfo(path);
-            // Extensions are matched as substrings, so ".zip" and ".rar" take the archive branch;
-            // any other path is returned as its full name unchanged.
-            if (fileInfo.Extension.Contains("zip") || fileInfo.Extension.Contains("rar"))
+            // Extensions are matched as lower-case substrings, so ".zip" and ".rar" take the archive
+            // branch; any other path is returned as its full name unchanged.
+            if (fileInfo.Extension.ToLower().Contains("zip") || fileInfo.Extension.ToLower().Contains("rar"))
             {
                 string addres = tempPath + "\\" + Guid.NewGuid().ToString().Substring(0, 8);
                 if (!Directory.Exists(addres))
@@ -29,8 +32,9 @@ namespace OfficeAddin
                 foreach (string path2 in Directory.GetFiles(addres))
                 {
                     FileInfo fileInfo2 = new FileInfo(path2);
+                    string extension2 = fileInfo2.Extension.ToLower();
                     // The "doc" and "xls" substrings already cover ".docx" and ".xlsx".
-                    if (fileInfo2.Extension.Contains("doc") || fileInfo2.Extension.Contains("docx") || fileInfo2.Extension.Contains("xls") || fileInfo2.Extension.Contains("xlsx"))
+                    if (extension2.Contains("doc") || extension2.Contains("docx") || extension2.Contains("xls") || extension2.Contains("xlsx"))
                     {
                         if (!fileInfo2.Name.Contains("版权声明"))
                         {
@@ -51,6 +55,18 @@ namespace OfficeAddin
         {
             try
             {
+                // A RAR archive is read by SharpCompress, with its entries laid flat as below.
+                if (Path.GetExtension(path).ToLower().Contains("rar"))
+                {
+                    using (RarArchive rarArchive = RarArchive.Open(path))
+                    {
+                        foreach (RarArchiveEntry entry in rarArchive.Entries.Where(e => !e.IsDirectory))
+                        {
+                            entry.WriteToFile(addres + "\\" + Path.GetFileName(entry.Key));
+                        }
+                    }
+                    return;
+                }
                 using (ZipInputStream zipInputStream = new ZipInputStream(File.OpenRead(path)))
                 {
                     ZipEntry nextEntry;
@@ -83,6 +99,8 @@ namespace OfficeAddin
             }
             catch (Exception)
             {
+                // 解压失败：删去已解出的文件，DealFileType 便返回空名，不打开残缺的文件
+                Array.ForEach(Directory.GetFiles(addres), File.Delete);
             }
         }
     }

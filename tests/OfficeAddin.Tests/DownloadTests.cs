@@ -161,7 +161,7 @@ namespace OfficeAddin.Tests
         }
 
         [Fact]
-        public void DealFileTypeSkipsTheCopyrightFileAndPassesOtherPaths()
+        public void DealFileTypeSkipsTheCopyrightFileReadsRarAndPassesOtherPaths()
         {
             var dealFileType = typeof(AddinModule).Assembly.GetType("OfficeAddin.ProcessFile").GetMethod("DealFileType");
             string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
@@ -177,6 +177,13 @@ namespace OfficeAddin.Tests
             Assert.Equal("合同.doc", Path.GetFileName((string)dealFileType.Invoke(null, new object[] { zip })));
             Assert.Equal(Path.GetFullPath("合同.docx"), dealFileType.Invoke(null, new object[] { "合同.docx" }));
             File.Delete(zip);
+            // A RAR 4 archive of two stored files: readme.txt and contract.docx.
+            string rar = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".rar");
+            File.WriteAllBytes(rar, Convert.FromBase64String("UmFyIRoHAM+QcwAADQAAAAAAAAD3zXQAgCoABQAAAAUAAAAChqYQNgAAIVodMAoAIAAAAHJlYWRtZS50eHRoZWxsb0MSdACALQAIAAAACAAAAAJZKI/pAAAhWh0wDQAgAAAAY29udHJhY3QuZG9jeGNvbnRyYWN0xD17AEAHAA=="));
+            string document = (string)dealFileType.Invoke(null, new object[] { rar });
+            Assert.Equal("contract.docx", Path.GetFileName(document));
+            Assert.Equal("contract", File.ReadAllText(document));
+            File.Delete(rar);
         }
     }
 }
