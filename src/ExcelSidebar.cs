@@ -87,10 +87,12 @@ namespace OfficeAddin
         /// <returns></returns>
         private double GetDpix()
         {
-            Graphics graphics = Graphics.FromHwnd(this.Handle);
-            float dpix = graphics.DpiX;
-            // Ratio to the 96 DPI baseline, e.g. 120 / 96 = 1.25.
-            return dpix / 96;
+            using (Graphics graphics = Graphics.FromHwnd(this.Handle))
+            {
+                float dpix = graphics.DpiX;
+                // Ratio to the 96 DPI baseline, e.g. 120 / 96 = 1.25.
+                return dpix / 96;
+            }
         }
     }
 }

@@ -55,9 +55,11 @@ namespace OfficeAddin
         /// </summary>
         private double GetDpix()
         {
-            Graphics graphics = Graphics.FromHwnd(this.Handle);
-            float dpix = graphics.DpiX;
-            return dpix / 96;
+            using (Graphics graphics = Graphics.FromHwnd(this.Handle))
+            {
+                float dpix = graphics.DpiX;
+                return dpix / 96;
+            }
         }
 
         private void PPTSidebar_Load(object sender, EventArgs e)

@@ -18,7 +18,7 @@ namespace OfficeAddin
         private void OpenFile(string file)
         {
             var fileInfo = new FileInfo(file);
-            string extent = fileInfo.Extension;
+            string extent = fileInfo.Extension.ToLower();
             switch (extent)
             {
                 case ".pptx":
@@ -137,6 +137,7 @@ namespace OfficeAddin
                     }
                     catch (Exception)
                     {
+                        return false;
                     }
                     return true;
                 }
@@ -182,7 +183,11 @@ namespace OfficeAddin
             float w = s.Width;
             float h = s.Height;
 
-            Size size = new Bitmap(filePath).Size;
+            Size size;
+            using (Bitmap bitmap = new Bitmap(filePath))
+            {
+                size = bitmap.Size;
+            }
             float x = 20f;
             float y = 50f;
             return slide.GetObject<PPTX.Shapes>("Shapes").AddPicture(filePath, Office.MsoTriState.msoFalse, Office.MsoTriState.msoCTrue, x, y, size.Width, size.Height);
@@ -333,7 +338,10 @@ namespace OfficeAddin
                     }
                     else
                     {
-                        orignalSize = new Bitmap(picturePath).Size;
+                        using (Bitmap bitmap = new Bitmap(picturePath))
+                        {
+                            orignalSize = bitmap.Size;
+                        }
                     }
 
                     GetExcelWH(300, 300, orignalSize.Width, orignalSize.Height, ref ow, ref oh);

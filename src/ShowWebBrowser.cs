@@ -56,8 +56,12 @@ namespace OfficeAddin
 
         private void ShowWebBrowser_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            this.Hide();
+            // 用户关闭时只隐藏；退出程序、关机或注销时照常关闭
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Hide();
+            }
         }
         public void CusShow()
         {

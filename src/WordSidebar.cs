@@ -80,9 +80,11 @@ namespace OfficeAddin
         /// <returns></returns>
         private double GetDpix()
         {
-            Graphics graphics = Graphics.FromHwnd(this.Handle);
-            float dpix = graphics.DpiX;
-            return dpix / 96;
+            using (Graphics graphics = Graphics.FromHwnd(this.Handle))
+            {
+                float dpix = graphics.DpiX;
+                return dpix / 96;
+            }
         }
     }
 }
