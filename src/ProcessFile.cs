@@ -21,7 +21,8 @@ namespace OfficeAddin
             FileInfo fileInfo = new FileInfo(path);
             // Extensions are matched as lower-case substrings, so ".zip" and ".rar" take the archive
             // branch; any other path is returned as its full name unchanged.
-            if (fileInfo.Extension.ToLower().Contains("zip") || fileInfo.Extension.ToLower().Contains("rar"))
+            string extension = fileInfo.Extension.ToLower();
+            if (extension.Contains("zip") || extension.Contains("rar"))
             {
                 string addres = tempPath + "\\" + Guid.NewGuid().ToString().Substring(0, 8);
                 if (!Directory.Exists(addres))
