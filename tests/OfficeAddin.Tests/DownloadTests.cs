@@ -35,7 +35,6 @@ namespace OfficeAddin.Tests
             Assert.EndsWith(name, path);
         }
 
-        // J7a
         [Fact]
         public void PptxOpensInPowerPoint()
         {
@@ -46,7 +45,6 @@ namespace OfficeAddin.Tests
             AssertDownloaded("report.pptx", presentations[1].FullName);
         }
 
-        // J7b
         [Fact]
         public void PngGoesOnTheCurrentSlideAtItsPixelSize()
         {
@@ -81,7 +79,6 @@ namespace OfficeAddin.Tests
             Assert.Equal(new[] { 48f, 30f, 150f, 75f }, new[] { shape.Left, shape.Top, shape.Width, shape.Height });
         }
 
-        // J7c
         [Fact]
         public void JpgBecomesTheSelectedSlidesBackground()
         {
@@ -106,7 +103,6 @@ namespace OfficeAddin.Tests
             Assert.All(powerPoint.ActivePresentation.Slides.Cast<PowerPoint.Slide>(), s => AssertDownloaded("background.jpg", s.Background.Fill.PictureFile));
         }
 
-        // J7d
         [Fact]
         public void ZipOpensItsWorkbookInExcel()
         {
@@ -125,7 +121,7 @@ namespace OfficeAddin.Tests
             Assert.Equal("求职简历.docx", Path.GetFileName(((Word.Application)host.Application).ActiveDocument.FullName));
         }
 
-        // J7: a 404, or a file from a site other than the template site, opens nothing.
+        // A 404, or a file from a site other than the template site, opens nothing.
         [Fact]
         public void MissingOrForeignFileOpensNothing()
         {

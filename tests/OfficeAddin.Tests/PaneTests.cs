@@ -10,7 +10,7 @@ namespace OfficeAddin.Tests
     [Collection("Office")]
     public class PaneTests : OfficeTest
     {
-        // J5: each host's pane, its tiles in order, 50 x DPI/96 wide and as high as its window.
+        // Each host's pane, its tiles in order, 50 x DPI/96 wide and as high as its window.
         [Theory]
         [InlineData("Excel", typeof(ExcelSidebar), "首页 财务 仓库 行政 工作")]
         [InlineData("Word", typeof(WordSidebar), "首页 简历 合同 招聘 小报 工作")]
@@ -30,7 +30,7 @@ namespace OfficeAddin.Tests
             Assert.Equal(rect.Bottom - rect.Top, pane.Height);
         }
 
-        // J5: a tile's label and its picture both open the host's side-pane key.
+        // A tile's label and its picture both open the host's side-pane key.
         [Fact]
         public void LabelAndPictureOpenTheHostsKey()
         {
@@ -47,7 +47,7 @@ namespace OfficeAddin.Tests
             Assert.False(Browser.Visible);
         }
 
-        // J5: the same caption under two hosts asks for each host's own key.
+        // The same caption under two hosts asks for each host's own key.
         [Fact]
         public void SameCaptionOpensEachHostsOwnKey()
         {

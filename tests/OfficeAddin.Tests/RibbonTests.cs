@@ -6,7 +6,7 @@ namespace OfficeAddin.Tests
     [Collection("Office")]
     public class RibbonTests : OfficeTest
     {
-        // J3: a button of the custom tab opens the browser window in each host.
+        // A button of the custom tab opens the browser window in each host.
         [Theory]
         [InlineData("Excel", "btnWorkPlanExcelId")]
         [InlineData("Word", "btnResumeWordId")]
@@ -19,7 +19,7 @@ namespace OfficeAddin.Tests
             Assert.True(Browser.Visible);
         }
 
-        // J3: a key absent from config.json does nothing; the PPT buttons whose key follows the
+        // A key absent from config.json does nothing; the PPT buttons whose key follows the
         // caption ask for that key, not their field's name.
         [Theory]
         [InlineData("btnFestivalPPTId", "SignElePPT")]
@@ -33,7 +33,7 @@ namespace OfficeAddin.Tests
             Assert.False(Browser.Visible);
         }
 
-        // J4: the Home-tab buttons ask for the keys ending in 0.
+        // The Home-tab buttons ask for the keys ending in 0.
         [Fact]
         public void HomeTabButtonUsesTheKeyEndingInZero()
         {
@@ -47,7 +47,7 @@ namespace OfficeAddin.Tests
             Assert.False(Browser.Visible);
         }
 
-        // J6: one window for every button; closing hides it; a minimized one comes back.
+        // One window for every button; closing hides it; a minimized one comes back.
         [Fact]
         public void OneBrowserWindowThatHidesOnCloseAndComesBackFromMinimized()
         {

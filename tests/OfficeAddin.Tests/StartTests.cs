@@ -21,7 +21,7 @@ namespace OfficeAddin.Tests
             this.site = site;
         }
 
-        // J1: regasm's register writes the add-in's key under each host; unregister removes them.
+        // Regasm's register writes the add-in's key under each host; unregister removes them.
         [Fact]
         public void RegisterWritesTheKeysOfTheThreeHostsAndUnregisterRemovesThem()
         {
@@ -42,7 +42,7 @@ namespace OfficeAddin.Tests
             }
         }
 
-        // J2: the host loads the registered add-in: usage log with ClientID, URLs from config.json,
+        // The host loads the registered add-in: usage log with ClientID, URLs from config.json,
         // the application handed in, the browser window made on ribbon load, the pane shown.
         [Fact]
         public void ExcelLoadsTheRegisteredAddin()
@@ -69,7 +69,7 @@ namespace OfficeAddin.Tests
             }
         }
 
-        // J2: the usage log is sent at every load, more often than the connection limit of two,
+        // The usage log is sent at every load, more often than the connection limit of two,
         // and a log that can't be sent (offline) doesn't stop the load.
         [Fact]
         public async Task UsageLogIsSentAtEveryLoadAndOfflineToo()
