@@ -18,8 +18,8 @@ namespace OfficeAddin
         private void OpenFile(string file)
         {
             var fileInfo = new FileInfo(file);
-            string extent = fileInfo.Extension.ToLower();
-            switch (extent)
+            string extension = fileInfo.Extension.ToLower();
+            switch (extension)
             {
                 case ".pptx":
                 case ".ppt":
@@ -83,10 +83,9 @@ namespace OfficeAddin
                 try
                 {
                     FileInfo fileInfo = new FileInfo(path);
-                    var fileName = fileInfo.Name;
                     object filePath = fileInfo.FullName;
                     object confirmConversions = Type.Missing;
-                    object readOnly = (bool)fileInfo.IsReadOnly;
+                    object readOnly = fileInfo.IsReadOnly;
                     object addToRecentFiles = Type.Missing;
                     object passwordDocument = Type.Missing;
                     object passwordTemplate = Type.Missing;
@@ -126,8 +125,7 @@ namespace OfficeAddin
             {
                 try
                 {
-                    object missing;
-                    missing = System.Reflection.Missing.Value;
+                    object missing = System.Reflection.Missing.Value;
                     try
                     {
                         AddinModule.CurrentInstance.ExcelApp.Workbooks.Open(path,
