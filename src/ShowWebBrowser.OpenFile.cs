@@ -240,7 +240,7 @@ namespace OfficeAddin
                         {
                             System.Windows.Forms.Clipboard.Clear();
                         }
-                        ClipboardGeneralCopy.SetClipboardData("Art::GVML ClipFormat", f);
+                        ClipboardGeneralCopy.SetClipboardData(ClipboardGeneralCopy.ShapeDataFormat, f);
                         System.Windows.Forms.IDataObject d = System.Windows.Forms.Clipboard.GetDataObject();
                         if (d != null)
                         {
