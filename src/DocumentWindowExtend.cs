@@ -24,7 +24,7 @@ namespace OfficeAddin
                 switch (slide)
                 {
                     case Master _:
-                        return ((_Master)ReflexExt.GetObject<Master>(slide, "Shapes", true)).Parent;
+                        return ReflexExt.GetObject<Master>(slide, "Shapes", true).Parent;
                     default:
                         return slide;
                 }

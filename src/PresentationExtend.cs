@@ -1,7 +1,6 @@
 /*
  * Extension helpers for a PowerPoint presentation: find a document window, read the slide size in
- * whole points, and test whether the deck is nearly empty. Each helper casts to _Presentation to
- * reach Windows, PageSetup or Slides.
+ * whole points, and test whether the deck is nearly empty.
  */
 using System;
 using System.Drawing;
@@ -17,7 +16,7 @@ namespace OfficeAddin
         {
             // Returns the first window whose Active flag is msoTrue, or null when no window is
             // active.
-            return ((_Presentation) presentation).Windows.OfType<DocumentWindow>()
+            return presentation.Windows.OfType<DocumentWindow>()
                 .FirstOrDefault(x => x.Active == MsoTriState.msoTrue);
         }
 
@@ -25,7 +24,7 @@ namespace OfficeAddin
         {
             // Picks the first window in the normal, minimized or maximized state, or null if there
             // is none.
-            return ((_Presentation)presentation).Windows.OfType<DocumentWindow>()
+            return presentation.Windows.OfType<DocumentWindow>()
                 .FirstOrDefault(x => x.WindowState == PpWindowState.ppWindowMaximized
                                      || x.WindowState == PpWindowState.ppWindowMinimized
                                      || x.WindowState == PpWindowState.ppWindowNormal);
@@ -34,8 +33,8 @@ namespace OfficeAddin
         internal static Size GetSlideSize(this Presentation presentation)
         {
             // The cast to int truncates, so a width of 720.5 points becomes 720.
-            return new Size((int) ((_Presentation) presentation).PageSetup.SlideWidth,
-                (int) ((_Presentation) presentation).PageSetup.SlideHeight);
+            return new Size((int) presentation.PageSetup.SlideWidth,
+                (int) presentation.PageSetup.SlideHeight);
         }
 
         internal static Size GetSlideSize(this object slide)
@@ -51,7 +50,7 @@ namespace OfficeAddin
         {
             try
             {
-                var slides = ((_Presentation)presentation).Slides.OfType<Slide>();
+                var slides = presentation.Slides.OfType<Slide>();
                 var count = slides.Count();
                 // Two or more slides always count as not blank, and zero slides count as blank.
                 if (count >= 2)
@@ -68,7 +67,7 @@ namespace OfficeAddin
                 {
                     // A single slide is blank when it holds at most two shapes: two shapes return
                     // true, three return false.
-                    if (((_Slide) slide).Shapes.Count <= 2)
+                    if (slide.Shapes.Count <= 2)
                     {
                         return true;
                     }
