@@ -46,7 +46,7 @@ namespace OfficeAddin
         /// 判断幻灯片是否空全部幻灯片
         /// </summary>
         /// <returns></returns>
-        internal static bool IsBank(this Presentation presentation)
+        internal static bool IsBlank(this Presentation presentation)
         {
             try
             {
