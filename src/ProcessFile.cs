@@ -30,16 +30,16 @@ namespace OfficeAddin
                     Directory.CreateDirectory(addres);
                 }
                 ZipToFile(path, addres);
-                foreach (string path2 in Directory.GetFiles(addres))
+                foreach (string unpackedFile in Directory.GetFiles(addres))
                 {
-                    FileInfo fileInfo2 = new FileInfo(path2);
-                    string extension2 = fileInfo2.Extension.ToLower();
+                    FileInfo unpackedInfo = new FileInfo(unpackedFile);
+                    string unpackedExtension = unpackedInfo.Extension.ToLower();
                     // The "doc" and "xls" substrings already cover ".docx" and ".xlsx".
-                    if (extension2.Contains("doc") || extension2.Contains("docx") || extension2.Contains("xls") || extension2.Contains("xlsx"))
+                    if (unpackedExtension.Contains("doc") || unpackedExtension.Contains("docx") || unpackedExtension.Contains("xls") || unpackedExtension.Contains("xlsx"))
                     {
-                        if (!fileInfo2.Name.Contains("版权声明"))
+                        if (!unpackedInfo.Name.Contains("版权声明"))
                         {
-                            tempName = fileInfo2.FullName;
+                            tempName = unpackedInfo.FullName;
                             break;
                         }
                     }
@@ -76,22 +76,22 @@ namespace OfficeAddin
                         // GetFileName drops folder parts, so entries from subfolders land flat in
                         // one folder and a later entry with the same name overwrites an earlier
                         // one; directory entries give an empty name and are skipped.
-                        string text = Path.GetFileName(nextEntry.Name);
-                        if (text != string.Empty)
+                        string entryPath = Path.GetFileName(nextEntry.Name);
+                        if (entryPath != string.Empty)
                         {
-                            text = (addres + "\\" + text);
-                            using (FileStream fileStream = File.Create(text))
+                            entryPath = (addres + "\\" + entryPath);
+                            using (FileStream fileStream = File.Create(entryPath))
                             {
-                                int num = 2048;
-                                byte[] array = new byte[2048];
+                                int size;
+                                byte[] buffer = new byte[2048];
                                 while (true)
                                 {
-                                    num = zipInputStream.Read(array, 0, array.Length);
-                                    if (num <= 0)
+                                    size = zipInputStream.Read(buffer, 0, buffer.Length);
+                                    if (size <= 0)
                                     {
                                         break;
                                     }
-                                    fileStream.Write(array, 0, num);
+                                    fileStream.Write(buffer, 0, size);
                                 }
                             }
                         }
