@@ -23,12 +23,12 @@ namespace OfficeAddin
         {
             // The name is the last segment of the path; a query or fragment is not part of it.
             string address = url.Split('?', '#')[0];
-            var end = address.Substring(address.LastIndexOf('/') + 1);
+            var fileName = address.Substring(address.LastIndexOf('/') + 1);
 
             string destPath = this.tempPath;
             // Eight GUID characters are put in front of the name so that repeated downloads of one
             // URL get different files, e.g. 3f2a9c1da.xlsx.
-            string destFile = System.IO.Path.Combine(destPath, (Guid.NewGuid().ToString()).Substring(0, 8) + end);
+            string destFile = System.IO.Path.Combine(destPath, (Guid.NewGuid().ToString()).Substring(0, 8) + fileName);
 
             try
             {
